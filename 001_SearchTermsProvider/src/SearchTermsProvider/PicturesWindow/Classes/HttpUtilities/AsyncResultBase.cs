@@ -1,0 +1,57 @@
+using System;
+using System.Threading;
+
+internal abstract partial class AsyncResultBase : IAsyncResult
+{
+    private readonly AsyncCallback _callback;
+    private readonly object _objectState;
+
+    private int _completeFlag ;
+    private ManualResetEvent _manualResetEvent;
+    private Exception _ex;
+
+    public AsyncResultBase(AsyncCallback callback, object objectState)
+    {
+        _callback = callback;
+        _objectState = objectState;
+    }
+
+    public object AsyncState
+    {
+        get { return _objectState; }
+    }
+
+    public WaitHandle AsyncWaitHandle
+    {
+        get
+        {
+            if (_manualResetEvent == null)
+            {
+                var isCompleted = IsCompleted;
+
+                var manualResetEvent = new ManualResetEvent(isCompleted);
+
+                if (Interlocked.CompareExchange(ref _manualResetEvent, manualResetEvent, null) != null)
+                {
+                    manualResetEvent.Close();
+                }
+                else if (!isCompleted && IsCompleted)
+                {
+                    _manualResetEvent.Set();
+                }
+            }
+
+            return _manualResetEvent;
+        }
+    }
+
+    public bool CompletedSynchronously
+    {
+        get { return _completeFlag == 1; }
+    }
+
+    public bool IsCompleted
+    {
+        get { return _completeFlag != 0; }
+    }
+}
