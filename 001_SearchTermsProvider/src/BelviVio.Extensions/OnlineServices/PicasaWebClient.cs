@@ -42,7 +42,7 @@ namespace OnlineServicesClients
         {
             var result = new AsyncOperation(callback, state);
             var request = new HttpRequestSettings(
-                RequestType.Post, new Uri("https://accounts.google.com/o/oauth2/token"))
+                RequestType.Post, new Uri(GoogleAccountsUrl + "/o/oauth2/token"))
             {
                 UserAgent = GetUserAgent(false),
                 PostDataCollection = GetAccountsData(authorizationCode),
@@ -124,7 +124,7 @@ namespace OnlineServicesClients
             try
             {
                 string url = string.Format(
-                    "{0}?v=2&alt=json&q={1}&scmd=empty&max-results=1&strpl=1&thumbsize=200u",
+                    "{0}?v=2&alt=atom&q={1}&scmd=empty&strpl=1&thumbsize=200u",
                     albumUrl,
                     HttpUtility.UrlEncode(XmlContent.Empty));
 
@@ -223,7 +223,7 @@ namespace OnlineServicesClients
         private void RefreshAuthorization()
         {
             var request = new HttpRequestSettings(
-                RequestType.Post, new Uri("https://accounts.google.com/o/oauth2/token"))
+                RequestType.Post, new Uri(GoogleAccountsUrl + "/o/oauth2/token"))
             {
                 UserAgent = GetUserAgent(false),
                 PostDataCollection = GetRefreshData(),
@@ -244,7 +244,7 @@ namespace OnlineServicesClients
         {
             var result = new AsyncOperation(callback, state);
             var request = new HttpRequestSettings(
-                RequestType.Post, new System.Uri("https://accounts.google.com/o/oauth2/token"))
+                RequestType.Post, new System.Uri(GoogleAccountsUrl + "/o/oauth2/token"))
             {
                 UserAgent = GetUserAgent(false),
                 PostDataCollection = GetRefreshData(),
@@ -719,7 +719,7 @@ namespace OnlineServicesClients
 
                 if (!string.IsNullOrEmpty(title) && !string.IsNullOrEmpty(editUrl))
                     return new PicasaWebPhoto(pickercrop_thumbnail, editUrl, string.Format(
-                        "https://picasaweb.google.com/data/media/api/user/{0}/albumid/{1}", userID, title));
+                        PicasaWebUrl + "/data/media/api/user/{0}/albumid/{1}", userID, title));
 
                 return null;
             }
@@ -737,11 +737,24 @@ namespace OnlineServicesClients
             return userAgent;
         }
 
+        /// <summary>
+        /// Gets the base URL of the OAuth 2.0 server, the <c>GoogleAccountsUrl</c> application setting
+        /// </summary>
+        public static string GoogleAccountsUrl
+        {
+            get { return System.Configuration.ConfigurationManager.AppSettings["GoogleAccountsUrl"] ?? "https://accounts.google.com"; }
+        }
+
+        private static string PicasaWebUrl
+        {
+            get { return System.Configuration.ConfigurationManager.AppSettings["PicasaWebUrl"] ?? "https://picasaweb.google.com"; }
+        }
+
         private static Uri GetAlbumsUrl()
         {
             string url = string.Format(
                 "{0}/user/default?v=2&max-results=150&alt=atom&suggestedvisibility=public&kind={1}",
-                    /* base */     "https://picasaweb.google.com/data/feed/api",
+                    /* base */     PicasaWebUrl + "/data/feed/api",
                     /* kind */     HttpUtility.UrlEncode("album,photo"));
 
             return new Uri(url);

@@ -54,4 +54,39 @@ internal abstract partial class AsyncResultBase : IAsyncResult
     {
         get { return _completeFlag != 0; }
     }
+
+    public void Complete(Exception ex, bool completedSynchronously)
+    {
+        if (IsCompleted)
+            return;
+
+        _ex = ex;
+        Interlocked.Exchange(ref _completeFlag, completedSynchronously ? 1 : 2);
+
+        if (_manualResetEvent != null)
+            _manualResetEvent.Set();
+
+        if (_callback != null)
+            _callback(this);
+    }
+
+    public void SetDone(Exception ex, bool completedSynchronously)
+    {
+        Complete(ex, completedSynchronously);
+    }
+
+    public void End()
+    {
+        if (!IsCompleted)
+            AsyncWaitHandle.WaitOne();
+
+        if (_manualResetEvent != null)
+        {
+            _manualResetEvent.Close();
+            _manualResetEvent = null;
+        }
+
+        if (_ex != null)
+            throw _ex;
+    }
 }

@@ -5,7 +5,8 @@ namespace OnlineServicesClients
 {
     public static class InternetManager
     {
-        private static readonly Uri URI = new Uri("http://www.google.com");
+        private static readonly Uri URI = new Uri(
+            System.Configuration.ConfigurationManager.AppSettings["InternetCheckUrl"] ?? "http://www.google.com");
 
         public static bool CheckInternetConnection()
         {
