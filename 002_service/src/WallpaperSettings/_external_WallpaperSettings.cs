@@ -5,6 +5,142 @@ internal sealed class LocalizedStrings {
     private static global::System.Resources.ResourceManager resourceMan;
 
     private static global::System.Globalization.CultureInfo resourceCulture;
+    
+    /// <summary>
+    ///   Returns the cached ResourceManager instance used by this class.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal static global::System.Resources.ResourceManager ResourceManager {
+        get {
+            if (object.ReferenceEquals(resourceMan, null)) {
+                global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("WallpapersSettings.WallpaperSettings.LocalizedStrings", typeof(LocalizedStrings).Assembly);
+                resourceMan = temp;
+            }
+            return resourceMan;
+        }
+    }
+    
+    /// <summary>
+    ///   Overrides the current thread's CurrentUICulture property for all
+    ///   resource lookups using this strongly typed resource class.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal static global::System.Globalization.CultureInfo Culture {
+        get {
+            return resourceCulture;
+        }
+        set {
+            resourceCulture = value;
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized string similar to Reloads the albums of the Picasa Web account.
+    /// </summary>
+    internal static string AlbumAssistantToolTip {
+        get {
+            return ResourceManager.GetString("AlbumAssistantToolTip", resourceCulture);
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized string similar to Change at {0:00}:{1:00}.
+    /// </summary>
+    internal static string ChangeTimeTemplate {
+        get {
+            return ResourceManager.GetString("ChangeTimeTemplate", resourceCulture);
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized string similar to 30 days after the installation.
+    /// </summary>
+    internal static string ExpirationDateText {
+        get {
+            return ResourceManager.GetString("ExpirationDateText", resourceCulture);
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized string similar to http://cyritec.com/WallpapersSettings/Help.
+    /// </summary>
+    internal static string HelpUrl {
+        get {
+            return ResourceManager.GetString("HelpUrl", resourceCulture);
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized string similar to Photos that are never set as wallpapers.
+    /// </summary>
+    internal static string IgnoreListToolTip {
+        get {
+            return ResourceManager.GetString("IgnoreListToolTip", resourceCulture);
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized string similar to No wallpaper was applied: no photo in the folder or the albums suits the settings..
+    /// </summary>
+    internal static string NoWallpaperApplied {
+        get {
+            return ResourceManager.GetString("NoWallpaperApplied", resourceCulture);
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized string similar to Full version.
+    /// </summary>
+    internal static string PaidWord {
+        get {
+            return ResourceManager.GetString("PaidWord", resourceCulture);
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized string similar to http://cyritec.com/WallpapersSettings/Buy.
+    /// </summary>
+    internal static string PaymentUrl {
+        get {
+            return ResourceManager.GetString("PaymentUrl", resourceCulture);
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized string similar to Picasa Web.
+    /// </summary>
+    internal static string PhotoSharingKindName {
+        get {
+            return ResourceManager.GetString("PhotoSharingKindName", resourceCulture);
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized string similar to The smallest size of a photo that is set as wallpaper.
+    /// </summary>
+    internal static string ResolutionAssistantToolTip {
+        get {
+            return ResourceManager.GetString("ResolutionAssistantToolTip", resourceCulture);
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized string similar to Trial version.
+    /// </summary>
+    internal static string TrialWord {
+        get {
+            return ResourceManager.GetString("TrialWord", resourceCulture);
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized string similar to How often the time of change is checked and how often wallpapers change.
+    /// </summary>
+    internal static string WallpapersAssistantToolTip {
+        get {
+            return ResourceManager.GetString("WallpapersAssistantToolTip", resourceCulture);
+        }
+    }
 }
 
 public enum ChangeOrder {
@@ -31,69 +167,4 @@ public static class NativeMethods {
 
     [System.Runtime.InteropServices.DllImportAttribute("User32.dll", EntryPoint="SystemParametersInfo")]
     public static extern bool SystemParametersInfo(uint uiAction, uint uiParam, string pvParam, uint fWinIni);
-}
-
-namespace WallpapersSettings.LicensingService {
-
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.zenvolix-software.com/", ConfigurationName="LicensingService.LicensingServiceSoap")]
-    internal interface LicensingServiceSoap {
-
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.zenvolix-software.com/ActivateDiscCollection", ReplyAction="*")]
-        ActivateDiscCollectionResponse ActivateDiscCollection(ActivateDiscCollectionRequest request);
-
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.zenvolix-software.com/ActivateDiscCollection", ReplyAction="*")]
-        System.IAsyncResult BeginActivateDiscCollection(ActivateDiscCollectionRequest request, System.AsyncCallback callback, object asyncState);
-        
-        ActivateDiscCollectionResponse EndActivateDiscCollection(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.zenvolix-software.com/GetDiscCollectionVersion", ReplyAction="*")]
-        GetDiscCollectionVersionResponse GetDiscCollectionVersion(GetDiscCollectionVersionRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.zenvolix-software.com/GetDiscCollectionVersion", ReplyAction="*")]
-        System.IAsyncResult BeginGetDiscCollectionVersion(GetDiscCollectionVersionRequest request, System.AsyncCallback callback, object asyncState);
-        
-        GetDiscCollectionVersionResponse EndGetDiscCollectionVersion(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.zenvolix-software.com/GetDiscCollectionTrialVersion", ReplyAction="*")]
-        GetDiscCollectionTrialVersionResponse GetDiscCollectionTrialVersion(GetDiscCollectionTrialVersionRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.zenvolix-software.com/GetDiscCollectionTrialVersion", ReplyAction="*")]
-        System.IAsyncResult BeginGetDiscCollectionTrialVersion(GetDiscCollectionTrialVersionRequest request, System.AsyncCallback callback, object asyncState);
-        
-        GetDiscCollectionTrialVersionResponse EndGetDiscCollectionTrialVersion(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.zenvolix-software.com/DownloadDiscCollection", ReplyAction="*")]
-        DownloadDiscCollectionResponse DownloadDiscCollection(DownloadDiscCollectionRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.zenvolix-software.com/DownloadDiscCollection", ReplyAction="*")]
-        System.IAsyncResult BeginDownloadDiscCollection(DownloadDiscCollectionRequest request, System.AsyncCallback callback, object asyncState);
-        
-        DownloadDiscCollectionResponse EndDownloadDiscCollection(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.zenvolix-software.com/GetWallpaperUpdaterVersion", ReplyAction="*")]
-        GetWallpaperUpdaterVersionResponse GetWallpaperUpdaterVersion(GetWallpaperUpdaterVersionRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.zenvolix-software.com/GetWallpaperUpdaterVersion", ReplyAction="*")]
-        System.IAsyncResult BeginGetWallpaperUpdaterVersion(GetWallpaperUpdaterVersionRequest request, System.AsyncCallback callback, object asyncState);
-        
-        GetWallpaperUpdaterVersionResponse EndGetWallpaperUpdaterVersion(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.zenvolix-software.com/GetWallpaperUpdaterVersionNew", ReplyAction="*")]
-        GetWallpaperUpdaterVersionNewResponse GetWallpaperUpdaterVersionNew(GetWallpaperUpdaterVersionNewRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.zenvolix-software.com/GetWallpaperUpdaterVersionNew", ReplyAction="*")]
-        System.IAsyncResult BeginGetWallpaperUpdaterVersionNew(GetWallpaperUpdaterVersionNewRequest request, System.AsyncCallback callback, object asyncState);
-        
-        GetWallpaperUpdaterVersionNewResponse EndGetWallpaperUpdaterVersionNew(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.zenvolix-software.com/DownloadWallpaperUpdater", ReplyAction="*")]
-        DownloadWallpaperUpdaterResponse DownloadWallpaperUpdater(DownloadWallpaperUpdaterRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.zenvolix-software.com/DownloadWallpaperUpdater", ReplyAction="*")]
-        System.IAsyncResult BeginDownloadWallpaperUpdater(DownloadWallpaperUpdaterRequest request, System.AsyncCallback callback, object asyncState);
-        
-        DownloadWallpaperUpdaterResponse EndDownloadWallpaperUpdater(System.IAsyncResult result);
-    }
 }

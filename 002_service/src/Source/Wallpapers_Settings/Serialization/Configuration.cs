@@ -473,6 +473,8 @@ namespace Serialization
                         System.Environment
                         .GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData),
                         "Surviving the New York Crisis");
+
+                    Directory.CreateDirectory(Configuration.mApplicationDataFolder);
                 }
 
                 return Configuration.mApplicationDataFolder;

@@ -63,6 +63,27 @@ public    sealed partial    class ResolutionForm : Form
 
                 other.GetOrientedShortSize());
         }
+
+
+
+        public Int32 GetOrientedLongSize()
+        {
+            return Math.Max(_horizontal, _vertical);
+        }
+
+
+
+        public Int32 GetOrientedShortSize()
+        {
+            return Math.Min(_horizontal, _vertical);
+        }
+
+
+
+        public Size GetSize()
+        {
+            return new Size(_horizontal, _vertical);
+        }
     }
 
 
@@ -100,6 +121,77 @@ public    sealed partial    class ResolutionForm : Form
     private IContainer components;
     private CheckBox resolutionAwareSelectionCheckBox;
     private ComboBox standardResolutionComboBox;
+    private readonly ResolutionHolder _resolutionHolder = new ResolutionHolder();
+
+
+
+    public ResolutionForm(
+        Nullable<Int32> minimalWidth,
+        Nullable<Int32> minimalHeight)
+    {
+        InitializeComponent();
+
+        var screenResolution = new Resolution(SystemInformation.PrimaryMonitorSize);
+        var resolutions = new List<Resolution>(_defaultStandardResolutions);
+
+        if (!resolutions.Exists(resolution => resolution.ToString() == screenResolution.ToString()))
+
+            resolutions.Add(screenResolution);
+
+        resolutions.Sort();
+        standardResolutionComboBox.Items.AddRange(resolutions.ToArray());
+
+        var isResolutionAware = minimalWidth != null && minimalHeight != null;
+        var selected = isResolutionAware
+            ? new Resolution(minimalWidth.Value, minimalHeight.Value)
+            : screenResolution;
+
+        standardResolutionComboBox.SelectedIndex = Math.Max(0, resolutions.FindIndex(
+
+            resolution => resolution.ToString() == selected.ToString()));
+
+        resolutionAwareSelectionCheckBox.Checked = isResolutionAware;
+        selection_Changed(this, EventArgs.Empty);
+    }
+
+
+
+    /// <summary>
+    /// The chosen width, or null when wallpapers of any size are allowed
+    /// </summary>
+    public Nullable<Int32> MinimalWidth
+    {
+        get
+        {
+            return _resolutionHolder.Selected == null
+                ? (Nullable<Int32>)null
+                : _resolutionHolder.Selected.GetSize().Width;
+        }
+    }
+
+
+
+    /// <summary>
+    /// The chosen height, or null when wallpapers of any size are allowed
+    /// </summary>
+    public Nullable<Int32> MinimalHeight
+    {
+        get
+        {
+            return _resolutionHolder.Selected == null
+                ? (Nullable<Int32>)null
+                : _resolutionHolder.Selected.GetSize().Height;
+        }
+    }
+
+
+
+    private void selection_Changed(Object sender, EventArgs e)
+    {
+        _resolutionHolder.Selected = resolutionAwareSelectionCheckBox.Checked
+            ? (Resolution)standardResolutionComboBox.SelectedItem
+            : null;
+    }
 
 
 

@@ -39,4 +39,13 @@ internal sealed class AlbumItem
 	{
 		return _text;
 	}
+
+
+	/// <summary>
+	/// Returns the URL of the album
+	/// </summary>
+	public String Url
+	{
+		get { return _url; }
+	}
 }

@@ -54,6 +54,94 @@ public    sealed partial    class StringListForm : Form
 
 
 
+    private void AddFiles(
+        String[] fileNames)
+    {
+        foreach (var fileName in fileNames)
+
+            if (WallpaperRotator.IsImageFile(fileName) &&
+                !_ignoreFilesList.Contains(fileName))
+
+                _ignoreFilesList.Add(fileName);
+
+
+
+        UpdateControls(
+
+            _modified = true);
+    }
+
+
+
+    private void UpdateControls(
+        Boolean modified)
+    {
+        if (modified)
+
+            _filePathsBindingSource.ResetBindings(false);
+
+
+
+        _deleteImageButton.Enabled =
+            _removeFilesMenuItem.Enabled =
+            _listBox.SelectedItems.Count > 0;
+
+        _clearListButton.Enabled =
+            _ignoreFilesList.Count > 0;
+    }
+
+
+
+    private void addImageButton_Click(Object sender, EventArgs e)
+    {
+        using (var openFileDialog = new OpenFileDialog())
+        {
+            openFileDialog.Multiselect = true;
+
+            if (openFileDialog.ShowDialog(this) == DialogResult.OK)
+
+                AddFiles(openFileDialog.FileNames);
+        }
+    }
+
+
+
+    private void deleteImageButton_Click(Object sender, EventArgs e)
+    {
+        var selectedFiles = new String[_listBox.SelectedItems.Count];
+        _listBox.SelectedItems.CopyTo(selectedFiles, 0);
+
+        foreach (var selectedFile in selectedFiles)
+
+            _ignoreFilesList.Remove(selectedFile);
+
+
+
+        UpdateControls(
+
+            _modified = true);
+    }
+
+
+
+    private void clearListButton_Click(Object sender, EventArgs e)
+    {
+        _ignoreFilesList.Clear();
+
+        UpdateControls(
+
+            _modified = true);
+    }
+
+
+
+    private void listBox_SelectedIndexChanged(Object sender, EventArgs e)
+    {
+        UpdateControls(false);
+    }
+
+
+
     protected override void Dispose(Boolean disposing)
     {
         if (disposing)

@@ -83,7 +83,7 @@ public    sealed    class WallpaperRotator
 
         while (_collectedFilesList.Count > 0)
         {
-            if (_order == ChangeOrder.ByRandom)
+            if (_order == ChangeOrder.Random)
 
                 _photoLocation = _collectedFilesList[
 
@@ -392,7 +392,7 @@ public    sealed    class WallpaperRotator
             {
                 KeyValuePair<String, Int32> wallpaperSource;
 
-                if (_picasaWebClientOrderKind == ChangeOrder.ByRandom)
+                if (_picasaWebClientOrderKind == ChangeOrder.Random)
                 {
                     var random = new Random();
 
