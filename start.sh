@@ -1,0 +1,29 @@
+#!/usr/bin/env bash
+# Builds what is missing, starts the online services stand-in on 127.0.0.1:8765 with a copy of
+# the sample albums, and opens the WallpapersSettings window (on $DISPLAY, else on a new Xvfb :99).
+set -euo pipefail
+cd "$(dirname "$0")"
+./build.sh --no-tests
+
+# what the installer writes: the licence check sends InstallPath to the licensing service
+appdata="/usr/share/Surviving the New York Crisis"
+if [ ! -f "$appdata/Config.ini" ]; then
+    mkdir -p "$appdata"
+    printf 'InstallPath=%s\nLanguage=en\n' "$PWD/002_service/src/bin/Debug/net48" > "$appdata/Config.ini"
+fi
+
+albums="${TMPDIR:-/tmp}/wallpapers-settings-albums"
+rm -rf "$albums"
+cp -r stubs/OnlineServicesStandIn/albums "$albums"
+
+if [ -z "${DISPLAY:-}" ]; then
+    Xvfb :99 -screen 0 1280x1024x24 &
+    export DISPLAY=:99
+    echo "the window is on DISPLAY=:99"
+fi
+
+mono stubs/OnlineServicesStandIn/bin/Debug/net48/OnlineServicesStandIn.exe --port 8765 --albums "$albums" &
+trap 'kill $(jobs -p) 2>/dev/null' EXIT
+
+cd 002_service/src/bin/Debug/net48
+mono WallpapersSettings.exe
