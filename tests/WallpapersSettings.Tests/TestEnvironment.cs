@@ -207,6 +207,8 @@ namespace WallpapersSettings.Tests
 
         public void Dispose()
         {
+            if (_process.HasExited)
+                return;
             _process.Kill();
             _process.WaitForExit();
         }
