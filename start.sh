@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Builds what is missing, starts the online services stand-in on 127.0.0.1:8765 with a copy of
-# the sample albums, and opens the WallpapersSettings window (on $DISPLAY, else on a new Xvfb :99).
+# the sample albums (made at the first start, kept since), and opens the WallpapersSettings window
+# on $DISPLAY, else on a new Xvfb :99 with a window manager, so that dialogs can be closed.
 set -euo pipefail
 cd "$(dirname "$0")"
 ./build.sh --no-tests
@@ -13,12 +14,14 @@ if [ ! -f "$appdata/Config.ini" ]; then
 fi
 
 albums="${TMPDIR:-/tmp}/wallpapers-settings-albums"
-rm -rf "$albums"
-cp -r stubs/OnlineServicesStandIn/albums "$albums"
+[ -d "$albums" ] || cp -r stubs/OnlineServicesStandIn/albums "$albums"
 
 if [ -z "${DISPLAY:-}" ]; then
+    command -v openbox >/dev/null || apt-get install -y openbox
     Xvfb :99 -screen 0 1280x1024x24 &
     export DISPLAY=:99
+    sleep 1
+    openbox &
     echo "the window is on DISPLAY=:99"
 fi
 

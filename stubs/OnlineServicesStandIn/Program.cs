@@ -1,7 +1,8 @@
 // Stand-in for the online services that WallpapersSettings calls and that this machine cannot
 // reach: Google's OAuth 2.0 endpoints, the Picasa Web Albums data API and the licensing SOAP
 // service. It serves on 127.0.0.1 (--port N); its albums are the subfolders of --albums DIR and
-// their photos the image files in them. The licensing service refuses every call.
+// their photos the image files in them; the tokens it issues are kept in DIR/.tokens, so that they
+// outlive a restart. The licensing service refuses every call.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -30,6 +31,10 @@ internal static class Program
     {
         int port = int.Parse(args[Array.IndexOf(args, "--port") + 1]);
         _albumsFolder = Path.GetFullPath(args[Array.IndexOf(args, "--albums") + 1]);
+
+        if (File.Exists(TokensFile))
+            foreach (string token in File.ReadAllLines(TokensFile))
+                (token.StartsWith("refresh-") ? RefreshTokens : AccessTokens).Add(token);
 
         var listener = new HttpListener();
         listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", port));
@@ -98,15 +103,15 @@ internal static class Program
         if (form["grant_type"] == "authorization_code" && form["code"] != null && Codes.Remove(form["code"]))
         {
             string refreshToken = NewToken("refresh");
-            AccessTokens.Add(accessToken);
-            RefreshTokens.Add(refreshToken);
+            Issue(AccessTokens, accessToken);
+            Issue(RefreshTokens, refreshToken);
             Answer(response, 200, "application/json", string.Format(
                 "{{\n  \"access_token\" : \"{0}\",\n  \"token_type\" : \"Bearer\",\n  \"expires_in\" : 3600,\n  \"refresh_token\" : \"{1}\"\n}}",
                 accessToken, refreshToken));
         }
         else if (form["grant_type"] == "refresh_token" && form["refresh_token"] != null && RefreshTokens.Contains(form["refresh_token"]))
         {
-            AccessTokens.Add(accessToken);
+            Issue(AccessTokens, accessToken);
             Answer(response, 200, "application/json", string.Format(
                 "{{\n  \"access_token\" : \"{0}\",\n  \"token_type\" : \"Bearer\",\n  \"expires_in\" : 3600\n}}", accessToken));
         }
@@ -114,6 +119,17 @@ internal static class Program
         {
             Answer(response, 400, "application/json", "{\n  \"error\" : \"invalid_grant\"\n}");
         }
+    }
+
+    private static string TokensFile
+    {
+        get { return Path.Combine(_albumsFolder, ".tokens"); }
+    }
+
+    private static void Issue(HashSet<string> tokens, string token)
+    {
+        tokens.Add(token);
+        File.AppendAllText(TokensFile, token + "\n");
     }
 
     private static bool IsAuthorized(HttpListenerRequest request)

@@ -398,9 +398,9 @@ public    sealed partial    class WallpaperForm : Form
 		{
 			var albumItem = new AlbumItem(album);
 
-			_checkedListBox.Items.Add(
+			_checkedListBox.SetItemChecked(
 
-				albumItem,
+				_checkedListBox.Items.Add(albumItem),
 				_configuration.PicasaAlbums.Contains(albumItem.Url));
 		}
 
