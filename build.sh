@@ -4,9 +4,10 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 
-if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
+# xdg-open is the system's opener that Mono's Process.Start hands a URL to
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v xdg-open >/dev/null; then
     apt-get update
-    apt-get install -y mono-complete xvfb
+    apt-get install -y mono-complete xvfb xdg-utils
 fi
 
 dotnet build stubs/OnlineServicesStandIn/OnlineServicesStandIn.csproj

@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Builds what is missing, starts the online services stand-in on 127.0.0.1:8765 with a copy of
 # the sample albums (made at the first start, kept since), and opens the WallpapersSettings window
-# on $DISPLAY, else on a new Xvfb :99 with a window manager, so that dialogs can be closed.
+# on $DISPLAY, else on a new Xvfb (:99 or the next free one) with a window manager, so that dialogs can be closed.
 set -euo pipefail
 cd "$(dirname "$0")"
 ./build.sh --no-tests
@@ -18,11 +18,13 @@ albums="${TMPDIR:-/tmp}/wallpapers-settings-albums"
 
 if [ -z "${DISPLAY:-}" ]; then
     command -v openbox >/dev/null || apt-get install -y openbox
-    Xvfb :99 -screen 0 1280x1024x24 &
-    export DISPLAY=:99
+    display=99
+    while [ -e "/tmp/.X$display-lock" ]; do display=$((display + 1)); done
+    Xvfb ":$display" -screen 0 1280x1024x24 &
+    export DISPLAY=":$display"
     sleep 1
     openbox &
-    echo "the window is on DISPLAY=:99"
+    echo "the window is on DISPLAY=:$display"
 fi
 
 mono stubs/OnlineServicesStandIn/bin/Debug/net48/OnlineServicesStandIn.exe --port 8765 --albums "$albums" &

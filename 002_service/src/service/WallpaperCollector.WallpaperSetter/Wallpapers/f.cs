@@ -887,14 +887,28 @@ public    sealed partial    class WallpaperForm : Form
 
 	private void buyLinkLabel_LinkClicked(Object sender, EventArgs e)
 	{
-		Process.Start(_paymentUrl);
+		OpenUrl(_paymentUrl);
 	}
 
 
 
 	private void helpMenuItem_Click(Object sender, EventArgs e)
 	{
-		Process.Start(_helpUrl);
+		OpenUrl(_helpUrl);
+	}
+
+
+
+	private static void OpenUrl(
+		String url)
+	{
+		// Mono's Process.Start of a bare URL fails to find the desktop's opener: it is named
+		if (Environment.OSVersion.Platform == PlatformID.Unix)
+
+			Process.Start("xdg-open", url);
+
+		else
+			Process.Start(url);
 	}
 
 
