@@ -78,6 +78,8 @@ namespace WallpapersSettings.Tests
         {
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             var window = new WallpaperForm();
+            // the program ends with its window; here the schedule must not go on into the next test's folder
+            window.Disposed += delegate { Get<System.Windows.Forms.Timer>(window, "_checkingTimer").Stop(); };
             window.Show();
             return window;
         }
