@@ -1,5 +1,9 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
 using OnlineServicesClients;
 using Xunit;
 
@@ -93,6 +97,49 @@ namespace WallpapersSettings.Tests
 
                 var again = Assert.Throws<PicasaWebClientException>(() => client.EndDeletePhoto(client.BeginDeletePhoto(photo.EditUrl, null, null)));
                 Assert.Equal(XmlContent.ErrorDeletePhoto, again.Message);
+            }
+        }
+
+        [Fact]
+        public void AnAuthorizationRefusedAgainAfterARefreshFailsTheAlbumsAndTheDelete()
+        {
+            // a server that refreshes the token but keeps refusing the data calls, as for a right taken away
+            var listener = new HttpListener();
+            listener.Prefixes.Add(StandIn.Url + "/");
+            listener.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        var context = listener.GetContext();
+                        bool isToken = context.Request.Url.AbsolutePath == "/o/oauth2/token";
+                        byte[] body = Encoding.UTF8.GetBytes(isToken ? "{ \"access_token\" : \"refreshed\" }" : "forbidden");
+                        context.Response.StatusCode = isToken ? 200 : 403;
+                        context.Response.OutputStream.Write(body, 0, body.Length);
+                        context.Response.Close();
+                    }
+                }
+                catch (HttpListenerException)
+                {
+                }
+                catch (ObjectDisposedException)
+                {
+                }
+            }) { IsBackground = true }.Start();
+
+            using (listener)
+            {
+                var client = new PicasaWebClient("tests", "client id", "client secret", "redirect uri") { AccessToken = "stale", RefreshToken = "issued" };
+
+                var albums = client.BeginRetrieveAlbums(null, null);
+                Assert.True(albums.AsyncWaitHandle.WaitOne(10000), "the albums never completed");
+                Assert.Equal(XmlContent.Error, Assert.Throws<PicasaWebClientException>(() => client.EndRetrieveAlbums(albums)).Message);
+
+                var delete = client.BeginDeletePhoto(StandIn.Url + "/data/media/api/user/Beaches/albumid/beach-1.jpg", null, null);
+                Assert.True(delete.AsyncWaitHandle.WaitOne(10000), "the delete never completed");
+                Assert.Equal(XmlContent.ErrorDeletePhoto, Assert.Throws<PicasaWebClientException>(() => client.EndDeletePhoto(delete)).Message);
             }
         }
 

@@ -10,9 +10,6 @@ namespace OnlineServicesClients
     /// </summary>
     public sealed partial class PicasaWebClient
     {
-        private bool _shouldRetryAlbumRetrieval;
-        private string _deletePhotoUrl;
-
         private readonly string _clientId;
         private readonly string _clientSecret;
         private readonly string _redirectUri;
@@ -283,15 +280,13 @@ namespace OnlineServicesClients
             if (result == null)
                 result = new AsyncOperation(userCallback, userState);
 
-            _deletePhotoUrl = url;
-
             var request = new HttpRequestSettings(RequestType.Delete, new Uri(url))
             {
                 UserAgent = GetUserAgent(false),
                 HeadersCollection = GetDeleteAuthorizationHeader(),
             };
 
-            WebRequestHelper.BeginGetResponse(request, OnDeleteComplete, result);
+            WebRequestHelper.BeginGetResponse(request, OnDeleteComplete, new KeyValuePair<AsyncOperation, string>(result, url));
             return result;
         }
 
@@ -381,9 +376,9 @@ namespace OnlineServicesClients
             {
                 try
                 {
-                    if (IsInvalidAuthorization(ex))
+                    if (IsInvalidAuthorization(ex) && !result.IsRetried)
                     {
-                        _shouldRetryAlbumRetrieval = true;
+                        result.IsRetried = true;
                         BeginRefreshAuthorization(new AsyncCallback(OnRefreshComplete), result);
                         return;
                     }
@@ -416,7 +411,8 @@ namespace OnlineServicesClients
         {
             HttpWebResponse response = null;
 
-            var result = (AsyncOperation)asyncResult.AsyncState;
+            var state = (KeyValuePair<AsyncOperation, string>)asyncResult.AsyncState;
+            var result = state.Key;
             try
             {
                 response = WebRequestHelper.GetResponse(asyncResult);
@@ -431,9 +427,10 @@ namespace OnlineServicesClients
             {
                 try
                 {
-                    if (IsInvalidAuthorization(ex))
+                    if (IsInvalidAuthorization(ex) && !result.IsRetried)
                     {
-                        BeginRefreshAuthorization(new AsyncCallback(OnRefreshComplete), result);
+                        result.IsRetried = true;
+                        BeginRefreshAuthorization(new AsyncCallback(OnRefreshComplete), state);
                         return;
                     }
                 }
@@ -474,10 +471,8 @@ namespace OnlineServicesClients
                 refreshEx = ex;
             }
 
-            if (_shouldRetryAlbumRetrieval)
+            if (asyncResult.AsyncState is AsyncResult<List<PicasaWebAlbum>>)
             {
-                _shouldRetryAlbumRetrieval = false;
-
                 var result = (AsyncResult<List<PicasaWebAlbum>>)asyncResult.AsyncState;
                 if (refreshEx == null)
                 {
@@ -489,20 +484,19 @@ namespace OnlineServicesClients
                         new PicasaWebClientException(XmlContent.Error, refreshEx), false);
                 }
             }
-            else if (!string.IsNullOrEmpty(_deletePhotoUrl))
+            else
             {
-                var result = (AsyncOperation)asyncResult.AsyncState;
+                var state = (KeyValuePair<AsyncOperation, string>)asyncResult.AsyncState;
+                var result = state.Key;
                 if (refreshEx == null)
                 {
-                    OnDeletePhoto(_deletePhotoUrl, result, null, null);
+                    OnDeletePhoto(state.Value, result, null, null);
                 }
                 else
                 {
                     result.SetDone(
                         new PicasaWebClientException(XmlContent.ErrorDeletePhoto, refreshEx), false);
                 }
-
-                _deletePhotoUrl = null;
             }
         }
 

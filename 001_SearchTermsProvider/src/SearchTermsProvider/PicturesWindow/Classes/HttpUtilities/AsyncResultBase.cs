@@ -7,6 +7,7 @@ internal abstract partial class AsyncResultBase : IAsyncResult
     private readonly object _objectState;
 
     private int _completeFlag ;
+    private int _completing;
     private ManualResetEvent _manualResetEvent;
     private Exception _ex;
 
@@ -55,9 +56,14 @@ internal abstract partial class AsyncResultBase : IAsyncResult
         get { return _completeFlag != 0; }
     }
 
+    /// <summary>
+    /// Whether the operation was already tried again after a refresh of the authorization
+    /// </summary>
+    public bool IsRetried { get; set; }
+
     public void Complete(Exception ex, bool completedSynchronously)
     {
-        if (IsCompleted)
+        if (Interlocked.Exchange(ref _completing, 1) != 0)
             return;
 
         _ex = ex;
