@@ -17,7 +17,14 @@ namespace WallpapersSettings.Tests
         {
             NewApplicationDataFolder();
             using (var window = OpenWindow())
+            {
                 Assert.Equal("", Get<TextBox>(window, "_photosFolderTextBox").Text);
+
+                // "Desktop photos only" is one of the sources: choosing another one leaves it
+                Get<RadioButton>(window, "_desktopPhotosOnlyRadioButton").Checked = true;
+                Get<RadioButton>(window, "_sePhotosRadioButton").Checked = true;
+                Assert.False(Get<RadioButton>(window, "_desktopPhotosOnlyRadioButton").Checked);
+            }
 
             var settings = NewSettings();
             settings.Path = "/photos";

@@ -83,7 +83,6 @@ partial class WallpaperForm
 		// _filesAndFoldersTabPage
 		// 
 		this._filesAndFoldersTabPage.Controls.Add(this._availablePhotosOnlyCheckBox);
-		this._filesAndFoldersTabPage.Controls.Add(this._desktopPhotosOnlyRadioButton);
 		this._filesAndFoldersTabPage.Controls.Add(this._desktopWallpapersSourceKindGroupBox);
 		this._filesAndFoldersTabPage.Controls.Add(this._timeGroupBox);
 		this._filesAndFoldersTabPage.Controls.Add(this._wallpapersAssistantButton);
@@ -213,6 +212,7 @@ partial class WallpaperForm
 		// 
 		// _desktopWallpapersSourceKindGroupBox
 		// 
+		this._desktopWallpapersSourceKindGroupBox.Controls.Add(this._desktopPhotosOnlyRadioButton);
 		this._desktopWallpapersSourceKindGroupBox.Controls.Add(this._myExamplesOrSePhotosRadioButton);
 		this._desktopWallpapersSourceKindGroupBox.Controls.Add(this._myExamplesAndSePhotosRadioButton);
 		this._desktopWallpapersSourceKindGroupBox.Controls.Add(this._sePhotosRadioButton);
@@ -220,7 +220,7 @@ partial class WallpaperForm
 		this._desktopWallpapersSourceKindGroupBox.Controls.Add(this._myExamplesPhotosRadioButton);
 		this._desktopWallpapersSourceKindGroupBox.Location = new System.Drawing.Point(262, 88);
 		this._desktopWallpapersSourceKindGroupBox.Name = "_desktopWallpapersSourceKindGroupBox";
-		this._desktopWallpapersSourceKindGroupBox.Size = new System.Drawing.Size(260, 146);
+		this._desktopWallpapersSourceKindGroupBox.Size = new System.Drawing.Size(260, 170);
 		this._desktopWallpapersSourceKindGroupBox.TabIndex = 7;
 		this._desktopWallpapersSourceKindGroupBox.Text = "Wallpapers source";
 		this._desktopWallpapersSourceKindGroupBox.TabStop = false;
@@ -280,20 +280,20 @@ partial class WallpaperForm
 		// _desktopPhotosOnlyRadioButton
 		// 
 		this._desktopPhotosOnlyRadioButton.AutoSize = true;
-		this._desktopPhotosOnlyRadioButton.Location = new System.Drawing.Point(6, 178);
+		this._desktopPhotosOnlyRadioButton.Location = new System.Drawing.Point(8, 140);
 		this._desktopPhotosOnlyRadioButton.Name = "_desktopPhotosOnlyRadioButton";
 		this._desktopPhotosOnlyRadioButton.Size = new System.Drawing.Size(130, 17);
-		this._desktopPhotosOnlyRadioButton.TabIndex = 8;
+		this._desktopPhotosOnlyRadioButton.TabIndex = 5;
 		this._desktopPhotosOnlyRadioButton.Text = "Desktop photos only";
 		this._desktopPhotosOnlyRadioButton.UseVisualStyleBackColor = true;
 		// 
 		// _availablePhotosOnlyCheckBox
 		// 
 		this._availablePhotosOnlyCheckBox.AutoSize = true;
-		this._availablePhotosOnlyCheckBox.Location = new System.Drawing.Point(6, 204);
+		this._availablePhotosOnlyCheckBox.Location = new System.Drawing.Point(6, 178);
 		this._availablePhotosOnlyCheckBox.Name = "_availablePhotosOnlyCheckBox";
 		this._availablePhotosOnlyCheckBox.Size = new System.Drawing.Size(130, 17);
-		this._availablePhotosOnlyCheckBox.TabIndex = 9;
+		this._availablePhotosOnlyCheckBox.TabIndex = 8;
 		this._availablePhotosOnlyCheckBox.Text = "Available photos only";
 		this._availablePhotosOnlyCheckBox.UseVisualStyleBackColor = true;
 		// 
