@@ -134,17 +134,20 @@ public    sealed partial    class ResolutionForm : Form
         var screenResolution = new Resolution(SystemInformation.PrimaryMonitorSize);
         var resolutions = new List<Resolution>(_defaultStandardResolutions);
 
-        if (!resolutions.Exists(resolution => resolution.ToString() == screenResolution.ToString()))
-
-            resolutions.Add(screenResolution);
-
-        resolutions.Sort();
-        standardResolutionComboBox.Items.AddRange(resolutions.ToArray());
-
         var isResolutionAware = minimalWidth != null && minimalHeight != null;
         var selected = isResolutionAware
             ? new Resolution(minimalWidth.Value, minimalHeight.Value)
             : screenResolution;
+
+        // the screen's size and the saved minimum are listed too
+        foreach (var listed in new[] { screenResolution, selected })
+
+            if (!resolutions.Exists(resolution => resolution.ToString() == listed.ToString()))
+
+                resolutions.Add(listed);
+
+        resolutions.Sort();
+        standardResolutionComboBox.Items.AddRange(resolutions.ToArray());
 
         standardResolutionComboBox.SelectedIndex = Math.Max(0, resolutions.FindIndex(
 
