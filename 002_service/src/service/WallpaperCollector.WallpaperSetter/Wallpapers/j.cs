@@ -138,6 +138,12 @@ public    sealed    class WallpaperRotator
                 {
                 }
 
+                // the wallpaper could not be written: the photo is not marked
+                catch (Exception)
+                {
+                    return false;
+                }
+
                 finally
                 {
                     if (oldPhoto != null)
@@ -652,7 +658,12 @@ public    sealed    class WallpaperRotator
             return true;
         }
 
-        catch
+        // a photo that cannot be zoomed is not acceptable; a failed write goes to the caller
+        catch (OutOfMemoryException)
+        {
+        }
+
+        catch (ArgumentException)
         {
         }
 
@@ -776,11 +787,13 @@ public    sealed    class WallpaperRotator
 
 
 
-            enlargedImage = enlargedImage.Clone(
+            using (var fullImage = enlargedImage)
 
-                newPhotoRect,
+                enlargedImage = fullImage.Clone(
 
-                enlargedImage.PixelFormat);
+                    newPhotoRect,
+
+                    fullImage.PixelFormat);
         }
 
 
@@ -801,11 +814,13 @@ public    sealed    class WallpaperRotator
 
 
 
-            enlargedImage = enlargedImage.Clone(
+            using (var fullImage = enlargedImage)
 
-                newPhotoRect,
+                enlargedImage = fullImage.Clone(
 
-                enlargedImage.PixelFormat);
+                    newPhotoRect,
+
+                    fullImage.PixelFormat);
         }
 
 
