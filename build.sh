@@ -14,7 +14,7 @@ dotnet build stubs/OnlineServicesStandIn/OnlineServicesStandIn.csproj
 dotnet build tests/WallpapersSettings.Tests/WallpapersSettings.Tests.csproj
 
 # the desktop stand-in goes where Mono looks for User32.dll: beside the program
-for output in 002_service/src/bin/Debug/net48 tests/WallpapersSettings.Tests/bin/Debug/net48; do
+for output in src/WallpapersSettings/bin/Debug/net48 tests/WallpapersSettings.Tests/bin/Debug/net48; do
     cc -shared -fPIC -o "$output/libUser32.so" stubs/user32/user32.c
 done
 

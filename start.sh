@@ -10,7 +10,7 @@ cd "$(dirname "$0")"
 appdata="/usr/share/Surviving the New York Crisis"
 if [ ! -f "$appdata/Config.ini" ]; then
     mkdir -p "$appdata"
-    printf 'InstallPath=%s\nLanguage=en\n' "$PWD/002_service/src/bin/Debug/net48" > "$appdata/Config.ini"
+    printf 'InstallPath=%s\nLanguage=en\n' "$PWD/src/WallpapersSettings/bin/Debug/net48" > "$appdata/Config.ini"
 fi
 
 albums="${TMPDIR:-/tmp}/wallpapers-settings-albums"
@@ -30,5 +30,5 @@ fi
 mono stubs/OnlineServicesStandIn/bin/Debug/net48/OnlineServicesStandIn.exe --port 8765 --albums "$albums" &
 trap 'kill $(jobs -p) 2>/dev/null' EXIT
 
-cd 002_service/src/bin/Debug/net48
+cd src/WallpapersSettings/bin/Debug/net48
 mono WallpapersSettings.exe

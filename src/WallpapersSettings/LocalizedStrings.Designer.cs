@@ -13,7 +13,7 @@ internal sealed class LocalizedStrings {
     internal static global::System.Resources.ResourceManager ResourceManager {
         get {
             if (object.ReferenceEquals(resourceMan, null)) {
-                global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("WallpapersSettings.WallpaperSettings.LocalizedStrings", typeof(LocalizedStrings).Assembly);
+                global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("WallpapersSettings.LocalizedStrings", typeof(LocalizedStrings).Assembly);
                 resourceMan = temp;
             }
             return resourceMan;
@@ -141,30 +141,4 @@ internal sealed class LocalizedStrings {
             return ResourceManager.GetString("WallpapersAssistantToolTip", resourceCulture);
         }
     }
-}
-
-public enum ChangeOrder {
-
-    Random,
-
-    Consecutive,
-}
-
-public enum ChangeInterval {
-
-    Day,
-
-    Week,
-
-    Month,
-
-    Startup,
-
-    Custom,
-}
-
-public static class NativeMethods {
-
-    [System.Runtime.InteropServices.DllImportAttribute("User32.dll", EntryPoint="SystemParametersInfo")]
-    public static extern bool SystemParametersInfo(uint uiAction, uint uiParam, string pvParam, uint fWinIni);
 }

@@ -1,0 +1,4 @@
+namespace OnlineServicesClients
+{
+    internal enum StatusCategory { Informational, Success, Redirection, ClientError, ServerError, Other, };
+}

@@ -1,0 +1,12 @@
+public enum ChangeInterval {
+
+    Day,
+
+    Week,
+
+    Month,
+
+    Startup,
+
+    Custom,
+}

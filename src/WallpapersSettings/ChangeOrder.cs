@@ -1,0 +1,6 @@
+public enum ChangeOrder {
+
+    Random,
+
+    Consecutive,
+}
