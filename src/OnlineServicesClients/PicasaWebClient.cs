@@ -100,7 +100,7 @@ namespace OnlineServicesClients
         /// <param name="state">A user state to pass into the callback method</param>
         public IAsyncResult BeginRetrieveAlbums(AsyncCallback callback, object state)
         {
-            return OnRetrieveAlbums((AsyncResult<List<PicasaWebAlbum>>)null, callback, state);
+            return OnRetrieveAlbums(null, callback, state);
         }
 
         /// <summary>
@@ -230,7 +230,7 @@ namespace OnlineServicesClients
             using (HttpWebResponse response = WebRequestHelper.GetResponse(request))
             {
                 if (GetResponseType(response) == StatusCategory.Success &&
-                    ParseAccountXml(GetResponseString(response), false)
+                    ParseAccountJson(GetResponseString(response), false)
                     ) return;
             }
 
@@ -300,7 +300,7 @@ namespace OnlineServicesClients
                 response = WebRequestHelper.GetResponse(asyncResult);
 
                 if (GetResponseType(response) == StatusCategory.Success &&
-                    ParseAccountXml(GetResponseString(response), true)
+                    ParseAccountJson(GetResponseString(response), true)
                     )
                 {
                     result.End(false);
@@ -333,7 +333,7 @@ namespace OnlineServicesClients
                 response = WebRequestHelper.GetResponse(asyncResult);
 
                 if (GetResponseType(response) == StatusCategory.Success &&
-                    ParseAccountXml(GetResponseString(response), false)
+                    ParseAccountJson(GetResponseString(response), false)
                     )
                 {
                     result.End(false);
@@ -500,7 +500,7 @@ namespace OnlineServicesClients
             }
         }
 
-        private bool ParseAccountXml(string response, bool shouldGetRefreshToken)
+        private bool ParseAccountJson(string response, bool shouldGetRefreshToken)
         {
             if (string.IsNullOrEmpty(response))
                 return false;
@@ -509,7 +509,7 @@ namespace OnlineServicesClients
             if (findIndex == -1)
                 return false;
 
-            AccessToken = FindToken(response, findIndex + 14);
+            AccessToken = FindToken(response, findIndex + XmlContent.AccessToken.Length);
 
             if (!shouldGetRefreshToken)
                 return true;
@@ -518,7 +518,7 @@ namespace OnlineServicesClients
             if (findIndex == -1)
                 return false;
 
-            RefreshToken = FindToken(response, findIndex + 15);
+            RefreshToken = FindToken(response, findIndex + XmlContent.RefreshToken.Length);
 
             return true;
         }
@@ -648,11 +648,11 @@ namespace OnlineServicesClients
             xmlDocument.XmlResolver = null;
             xmlDocument.LoadXml(xmlResponse);
 
-            System.Xml.XmlNodeList names = xmlDocument.GetElementsByTagName("entry");
+            System.Xml.XmlNodeList entries = xmlDocument.GetElementsByTagName("entry");
 
             var albums = new List<PicasaWebAlbum>();
 
-            foreach (System.Xml.XmlNode node in names)
+            foreach (System.Xml.XmlNode node in entries)
             {
                 albums.Add(new PicasaWebAlbum(
                     /* Title */ node["title"].InnerText,
@@ -671,17 +671,17 @@ namespace OnlineServicesClients
             xmlDocument.XmlResolver = null;
             xmlDocument.LoadXml(xmlResponse);
 
-            string userID = null;
-            foreach (System.Xml.XmlNode node2 in xmlDocument.LastChild.ChildNodes)
+            string albumId = null;
+            foreach (System.Xml.XmlNode node in xmlDocument.LastChild.ChildNodes)
             {
-                if (node2.Name != "gphoto:id")
+                if (node.Name != "gphoto:id")
                     continue;
 
-                userID = node2.InnerText;
+                albumId = node.InnerText;
                 break;
             }
 
-            if (string.IsNullOrEmpty(userID))
+            if (string.IsNullOrEmpty(albumId))
                 return null;
 
             int index = 0;
@@ -691,29 +691,29 @@ namespace OnlineServicesClients
                 if (index++ != photoIndex)
                     continue;
 
+                string photoId = null;
                 string title = null;
-                string pickercrop_thumbnail = null;
-                string editUrl = null;
+                string url = null;
 
                 foreach (System.Xml.XmlNode child in entry.ChildNodes)
                 {
                     if (child.Name == "gphoto:id")
-                        title = child.InnerText;
+                        photoId = child.InnerText;
                     else if (child.Name == "media:group")
                     {
                         foreach (System.Xml.XmlNode mediaChild in child.ChildNodes)
                         {
                             if (mediaChild.Name == "media:title")
-                                pickercrop_thumbnail = mediaChild.InnerText;
+                                title = mediaChild.InnerText;
                             else if (mediaChild.Name == "media:content")
-                                editUrl = mediaChild.Attributes["url"].Value;
+                                url = mediaChild.Attributes["url"].Value;
                         }
                     }
                 }
 
-                if (!string.IsNullOrEmpty(title) && !string.IsNullOrEmpty(editUrl))
-                    return new PicasaWebPhoto(pickercrop_thumbnail, editUrl, string.Format(
-                        PicasaWebUrl + "/data/media/api/user/{0}/albumid/{1}", userID, title));
+                if (!string.IsNullOrEmpty(photoId) && !string.IsNullOrEmpty(url))
+                    return new PicasaWebPhoto(title, url, string.Format(
+                        PicasaWebUrl + "/data/media/api/user/{0}/albumid/{1}", albumId, photoId));
 
                 return null;
             }
