@@ -34,7 +34,7 @@ partial class WallpaperForm
 		this._photosOnlineSharingGroupBox = new System.Windows.Forms.GroupBox();
 		this._providePhotosOnlineCheckBox = new System.Windows.Forms.CheckBox();
 		this._activateWebSharingButton = new System.Windows.Forms.Button();
-		this._activateWebSharingMenuItem = new System.Windows.Forms.LinkLabel();
+		this._activateWebSharingLinkLabel = new System.Windows.Forms.LinkLabel();
 		this._picasaWebAlbumsManagingGroupBox = new System.Windows.Forms.GroupBox();
 		this._allPicasaWebAlbumsRadioButton = new System.Windows.Forms.RadioButton();
 		this._desktopPicasaWebAlbumsRadioButton = new System.Windows.Forms.RadioButton();
@@ -311,7 +311,7 @@ partial class WallpaperForm
 		// 
 		// _photosOnlineSharingGroupBox
 		// 
-		this._photosOnlineSharingGroupBox.Controls.Add(this._activateWebSharingMenuItem);
+		this._photosOnlineSharingGroupBox.Controls.Add(this._activateWebSharingLinkLabel);
 		this._photosOnlineSharingGroupBox.Controls.Add(this._activateWebSharingButton);
 		this._photosOnlineSharingGroupBox.Controls.Add(this._providePhotosOnlineCheckBox);
 		this._photosOnlineSharingGroupBox.Location = new System.Drawing.Point(6, 6);
@@ -342,15 +342,15 @@ partial class WallpaperForm
 		this._activateWebSharingButton.UseVisualStyleBackColor = true;
 		this._activateWebSharingButton.Click += new System.EventHandler(this.activateWebSharing_Click);
 		// 
-		// _activateWebSharingMenuItem
+		// _activateWebSharingLinkLabel
 		// 
-		this._activateWebSharingMenuItem.AutoSize = true;
-		this._activateWebSharingMenuItem.Location = new System.Drawing.Point(140, 51);
-		this._activateWebSharingMenuItem.Name = "_activateWebSharingMenuItem";
-		this._activateWebSharingMenuItem.Size = new System.Drawing.Size(160, 13);
-		this._activateWebSharingMenuItem.TabIndex = 2;
-		this._activateWebSharingMenuItem.Text = "Sign in with a Google account";
-		this._activateWebSharingMenuItem.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.activateWebSharing_Click);
+		this._activateWebSharingLinkLabel.AutoSize = true;
+		this._activateWebSharingLinkLabel.Location = new System.Drawing.Point(140, 51);
+		this._activateWebSharingLinkLabel.Name = "_activateWebSharingLinkLabel";
+		this._activateWebSharingLinkLabel.Size = new System.Drawing.Size(160, 13);
+		this._activateWebSharingLinkLabel.TabIndex = 2;
+		this._activateWebSharingLinkLabel.Text = "Sign in with a Google account";
+		this._activateWebSharingLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.activateWebSharing_Click);
 		// 
 		// _picasaWebAlbumsManagingGroupBox
 		// 

@@ -103,7 +103,7 @@ public    sealed partial    class WallpaperForm : Form
 		_toolTip;
 
 	private LinkLabel
-		_activateWebSharingMenuItem;
+		_activateWebSharingLinkLabel;
 
 	private BackgroundWorker _probeLicenseWorker;
 

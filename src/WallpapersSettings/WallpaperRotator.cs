@@ -232,21 +232,21 @@ public    sealed    class WallpaperRotator
 
 
 
-    public static Boolean IsImageFile(String str)
+    public static Boolean IsImageFile(String fileName)
     {
-        if (_brokenFiles.Contains(str))
+        if (_brokenFiles.Contains(fileName))
 
             return false;
 
 
 
-        if (!Path.HasExtension(str))
+        if (!Path.HasExtension(fileName))
 
             return false;
 
 
 
-        var ext = Path.GetExtension(str)
+        var ext = Path.GetExtension(fileName)
 
             .Substring(1);
 
@@ -521,7 +521,7 @@ public    sealed    class WallpaperRotator
         const UInt32 uiParam = 0;
         const UInt32 spifUpdateIniFileAndSendChange = 3;
 
-        Boolean result = NativeMethods.SystemParametersInfo(
+        NativeMethods.SystemParametersInfo(
             spiSetDeskWallpaper,
             uiParam,
             path,
@@ -589,18 +589,12 @@ public    sealed    class WallpaperRotator
 
         System.Drawing.Image oldPhoto)
     {
-        Nullable<int> minimalWidth,
-            minimalHeight;
-
         try
         {
-            minimalWidth = this._minimalWidth;
-            minimalHeight = this._minimalHeight;
-
-            if (minimalWidth != null &&
-                minimalHeight != null &&
-                (oldPhoto.Width < minimalWidth.Value ||
-                    oldPhoto.Height < minimalHeight.Value))
+            if (this._minimalWidth != null &&
+                this._minimalHeight != null &&
+                (oldPhoto.Width < this._minimalWidth.Value ||
+                    oldPhoto.Height < this._minimalHeight.Value))
 
                 return false;
 
@@ -626,7 +620,7 @@ public    sealed    class WallpaperRotator
 
                     sysInfoSize.Height != oldPhoto.Height)
                 {
-                    using (var newPhoto = ZoomAndPicImage(
+                    using (var newPhoto = ZoomAndCropImage(
 
                         oldPhoto,
                         sysInfoSize))
@@ -674,13 +668,13 @@ public    sealed    class WallpaperRotator
 
 
 
-    private static Image ZoomAndPicImage(
+    private static Image ZoomAndCropImage(
 
         Image oldPhoto, Size screenSize)
     {
         var ratio = (Double)screenSize.Width /
 
-            (Double)oldPhoto.Width;
+            oldPhoto.Width;
 
 
 
@@ -703,7 +697,7 @@ public    sealed    class WallpaperRotator
         {
             ratio = (Double)screenSize.Height /
 
-                (Double)oldPhoto.Height;
+                oldPhoto.Height;
 
             borderHeight = (Int32)Math.Round(
 
